@@ -63,7 +63,7 @@ public sealed class ClassDiscriminatorMode : global::Java.Lang.Enum {
 
 	internal ClassDiscriminatorMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	public static global::Kotlin.Enums.IEnumEntries? Entries {
+	public static unsafe global::Kotlin.Enums.IEnumEntries? Entries {
 		[Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 		get {
 			const string __id = "getEntries.()Lkotlin/enums/EnumEntries;";

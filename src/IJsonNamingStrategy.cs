@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Kotlinx.Serialization.Json;
+
+// Metadata.xml XPath interface reference: path="/api/package[@name='kotlinx.serialization.json']/interface[@name='JsonNamingStrategy']"
+[Register ("kotlinx/serialization/json/JsonNamingStrategy", "", "Kotlinx.Serialization.Json.IJsonNamingStrategyInvoker")]
+public partial interface IJsonNamingStrategy : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+}
+
+[global::Android.Runtime.Register ("kotlinx/serialization/json/JsonNamingStrategy", DoNotGenerateAcw=true)]
+internal partial class IJsonNamingStrategyInvoker : global::Java.Lang.Object, IJsonNamingStrategy {
+	static readonly JniPeerMembers _members = new XAPeerMembers ("kotlinx/serialization/json/JsonNamingStrategy", typeof (IJsonNamingStrategyInvoker));
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	public IJsonNamingStrategyInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+	{
+	}
+}

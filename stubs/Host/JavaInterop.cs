@@ -94,7 +94,8 @@ public class JniPeerMembers {
 		public JniObjectReference GetObjectValue (string encodedMember)
 		{
 			var name = encodedMember [..encodedMember.IndexOf ('.')];
-			var field = members.Class.GetField (name, BindingFlags.Public | BindingFlags.Static) ?? throw new java.lang.NoSuchFieldError (members.JniPeerTypeName + "." + name);
+			// A static field named like a nested class (a Kotlin Companion) carries a trailing '_' in C#.
+			var field = members.Class.GetField (name, BindingFlags.Public | BindingFlags.Static) ?? members.Class.GetField (name + "_", BindingFlags.Public | BindingFlags.Static) ?? throw new java.lang.NoSuchFieldError (members.JniPeerTypeName + "." + name);
 			return new (Jvm.NewRef (field.GetValue (null)));
 		}
 	}

@@ -29,7 +29,7 @@ static class Jvm {
 	public static Type? TryFindClass (string name)
 	{
 		if (name.StartsWith ('['))
-			return TryFindClass (name.Length == 2 ? Primitive (name [1]).FullName! : name [2..^1])?.MakeArrayType ();
+			return (name.Length == 2 ? Primitive (name [1]) : TryFindClass (name [2..^1]))?.MakeArrayType ();
 		return aliases.TryGetValue (name, out var t) ? t : typeof (Jvm).Assembly.GetType (name.Replace ('/', '.').Replace ('$', '+'));
 	}
 

@@ -94,7 +94,7 @@ structure.EncodeIntElement (point, 0, 3);
 structure.EncodeStringElement (point, 1, "p");
 structure.EncodeSerializableElement (point, 2, JsonObject.CompanionField.Serializer (), jsonObject);
 structure.EndStructure (point);
-Console.WriteLine ($"JsonEncoder: {textWriter} (lenient json: {encoder.Json != null})");
+Console.WriteLine ($"JsonEncoder: {textWriter} (its Json: {encoder.Json?.GetType ().Name})");
 
 var discriminator = New<IJsonClassDiscriminator> ("kotlinx/serialization/json/JsonClassDiscriminator", "(Ljava/lang/String;)V", Str ("kind"));
 Console.WriteLine ($"JsonClassDiscriminator: {discriminator.Discriminator ()} {discriminator} attribute={new JsonClassDiscriminatorAttribute { Discriminator = "kind" }.Discriminator}");

@@ -100,4 +100,5 @@ var discriminator = New<IJsonClassDiscriminator> ("kotlinx/serialization/json/Js
 Console.WriteLine ($"JsonClassDiscriminator: {discriminator.Discriminator ()} {discriminator} attribute={new JsonClassDiscriminatorAttribute { Discriminator = "kind" }.Discriminator}");
 
 Console.WriteLine ($"type of kotlinx/serialization/json/JsonObject: {Java.Interop.TypeManager.GetJavaToManagedType ("kotlinx/serialization/json/JsonObject")}");
+Console.WriteLine ($"type of kotlinx/serialization/json/JsonEncoder$DefaultImpls: {Java.Interop.TypeManager.GetJavaToManagedType ("kotlinx/serialization/json/JsonEncoder$DefaultImpls")}");
 Console.WriteLine ($"resources: {typeof (Org.Jetbrains.Kotlinx.KotlinxSerializationJsonJvm.Resource).BaseType}");

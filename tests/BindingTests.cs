@@ -72,6 +72,9 @@ public class BindingTests {
 		Assert.Equal ("kotlinx.serialization.json.internal.ReaderJsonLexerKt", new Java.Lang.Object (ReaderJsonLexerKt.class_ref, JniHandleOwnership.DoNotTransfer).ToString ());
 		Assert.Equal (typeof (JsonObject), Java.Interop.TypeManager.GetJavaToManagedType ("kotlinx/serialization/json/JsonObject"));
 		Assert.Equal (typeof (CharsetReader), Java.Interop.TypeManager.GetJavaToManagedType ("kotlinx/serialization/json/internal/CharsetReader"));
+		Assert.Equal (typeof (IJsonDecoder.DefaultImpls), Java.Interop.TypeManager.GetJavaToManagedType ("kotlinx/serialization/json/JsonDecoder$DefaultImpls"));
+		Assert.Equal (typeof (IJsonEncoder.DefaultImpls), Java.Interop.TypeManager.GetJavaToManagedType ("kotlinx/serialization/json/JsonEncoder$DefaultImpls"));
+		Assert.Equal (typeof (IJsonNamingStrategy.Builtins), Java.Interop.TypeManager.GetJavaToManagedType ("kotlinx/serialization/json/JsonNamingStrategy$Builtins"));
 		Assert.IsAssignableFrom<_Microsoft.Android.Resource.Designer.Resource> (new Org.Jetbrains.Kotlinx.KotlinxSerializationJsonJvm.Resource ());
 	}
 }

@@ -20,7 +20,7 @@ namespace java.lang {
 		public override string ToString () => constantName;
 
 		protected static T ValueOf<T> (T[] values, string name) where T : Enum
-			=> values.FirstOrDefault (v => v.name () == name) ?? throw new IllegalArgumentException ("No enum constant " + typeof (T).FullName + "." + name);
+			=> values.FirstOrDefault (v => v.name () == name) ?? throw new IllegalArgumentException (typeof (T).FullName + " has no constant named " + name);
 	}
 }
 

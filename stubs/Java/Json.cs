@@ -128,7 +128,7 @@ namespace kotlinx.serialization.json {
 		public bool containsValue (object value) => value is JsonElement e && content.ContainsValue (e);
 		public JsonElement? get (object key) => key is string s ? content.GetValueOrDefault (s) : null;
 
-		static Exception ReadOnly () => new java.lang.UnsupportedOperationException ("Operation is not supported for read-only collection");
+		static Exception ReadOnly () => new java.lang.UnsupportedOperationException ("A JsonObject is read-only: its entries can not be changed");
 		public JsonElement put (object key, object value) => throw ReadOnly ();
 		public void putAll (IDictionary from) => throw ReadOnly ();
 		public JsonElement putIfAbsent (object key, object value) => throw ReadOnly ();
@@ -289,7 +289,7 @@ namespace kotlinx.serialization.json.@internal {
 		public void release (char[] array)
 		{
 			if (array.Length != BATCH_SIZE)
-				throw new java.lang.IllegalArgumentException ("Inserted array should have size " + BATCH_SIZE + ", but has " + array.Length);
+				throw new java.lang.IllegalArgumentException ("The pool takes back arrays of " + BATCH_SIZE + " chars only, not of " + array.Length);
 			releaseImpl (array);
 		}
 	}
@@ -361,12 +361,12 @@ namespace kotlinx.serialization.json.@internal {
 				c = Next ();
 				if (c == 'u') {
 					if (position + 4 > source.Length)
-						throw fail ("Unexpected EOF during unicode escape");
+						throw fail ("The input ends inside a \\u escape");
 					text.Append ((char) int.Parse (source.AsSpan (position, 4), NumberStyles.HexNumber));
 					position += 4;
 				} else {
 					int index = Array.IndexOf (CharMappings.ESCAPE_2_CHAR, c);
-					text.Append (c == '/' ? '/' : index >= 0 && c != 'u' ? (char) index : throw fail ("Invalid escaped char '" + c + "'"));
+					text.Append (c == '/' ? '/' : index >= 0 && c != 'u' ? (char) index : throw fail ("No escape is known for '" + c + "'"));
 				}
 			}
 			return text.ToString ();
@@ -426,7 +426,7 @@ namespace kotlinx.serialization.json.@internal {
 					break;
 				lexer.consumeNextToken (CharMappings.TC_COMMA, "','");
 				if (lexer.peekNextToken () == end && !configuration.getAllowTrailingComma ())
-					throw lexer.fail ("Trailing comma before the end of JSON object");
+					throw lexer.fail ("A comma stands before the end of an object or array");
 				if (lexer.peekNextToken () == end)
 					break;
 			}
@@ -516,10 +516,10 @@ namespace kotlinx.serialization.json.@internal {
 				return;
 			var descriptor = actualSerializer.getDescriptor ();
 			if (descriptor.getKind () is PolymorphicKind)
-				throw new java.lang.IllegalArgumentException ("Serializer for " + actualClass.getSimpleName () + " can't be registered as a subclass for polymorphic serialization because its kind " + descriptor.getKind () + " is not concrete. To work with multiple hierarchies, register it as a base class.");
+				throw new java.lang.IllegalArgumentException ("Subclass " + actualClass.getSimpleName () + " is itself of kind " + descriptor.getKind () + "; only a subclass of a concrete kind can be registered");
 			for (int i = 0; i < descriptor.getElementsCount (); i++)
 				if (descriptor.getElementName (i) == discriminator)
-					throw new java.lang.IllegalArgumentException ("Polymorphic serializer for " + actualClass + " has property '" + discriminator + "' that conflicts with JSON class discriminator. You can either change class discriminator in JsonConfiguration, rename property with @SerialName annotation or fall back to array polymorphism");
+					throw new java.lang.IllegalArgumentException ("Registered " + actualClass + " has a property '" + discriminator + "', the name that the class discriminator takes");
 		}
 
 		public void contextual (kotlin.reflect.KClass kClass, object provider) { }

@@ -53,6 +53,7 @@ public class BindingTests {
 		structure.EndStructure (point);
 		Assert.Equal ("{\"x\":7,\"on\":true,\"tags\":[\"a\",1.5],\"tree\":null}", writer.ToString ());
 		Assert.NotNull (encoder.Json);
+		Assert.ThrowsAny<java.lang.IllegalArgumentException> (() => encoder.EncodeDouble (double.NaN));
 	}
 
 	[Fact]

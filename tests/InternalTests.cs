@@ -95,5 +95,7 @@ public class InternalTests {
 	{
 		Assert.ThrowsAny<Exception> (() => Parse ("{\"a\":"));
 		Assert.ThrowsAny<Exception> (() => Parse ("{\"a\" 1}"));
+		Assert.ThrowsAny<java.lang.IllegalArgumentException> (() => Parse ("\"\\uZZZZ\""));
+		Assert.ThrowsAny<java.lang.IllegalArgumentException> (() => Parse ("\"\\u 041\""));
 	}
 }

@@ -221,7 +221,7 @@ namespace kotlinx.serialization.json.@internal {
 
 	public sealed class JsonToStringWriter : TextJsonWriter { }
 
-	// Buffers the text and sends it to the stream as UTF-8 when the buffer fills and on release.
+	// Buffers the text and sends it to the stream as UTF-8 on release.
 	public sealed class JsonToJavaStreamWriter (java.io.OutputStream stream) : TextJsonWriter {
 		public override void release ()
 		{
@@ -362,7 +362,9 @@ namespace kotlinx.serialization.json.@internal {
 				if (c == 'u') {
 					if (position + 4 > source.Length)
 						throw fail ("The input ends inside a \\u escape");
-					text.Append ((char) int.Parse (source.AsSpan (position, 4), NumberStyles.HexNumber));
+					if (!int.TryParse (source.AsSpan (position, 4), NumberStyles.AllowHexSpecifier, null, out int code))
+						throw fail ("A \\u escape takes four hex digits");
+					text.Append ((char) code);
 					position += 4;
 				} else {
 					int index = Array.IndexOf (CharMappings.ESCAPE_2_CHAR, c);
@@ -474,8 +476,12 @@ namespace kotlinx.serialization.json.@internal {
 		public void encodeShort (short value) => writer.writeLong (value);
 		public void encodeInt (int value) => writer.writeLong (value);
 		public void encodeLong (long value) => writer.writeLong (value);
-		public void encodeFloat (float value) => writer.write (value.ToString (CultureInfo.InvariantCulture));
-		public void encodeDouble (double value) => writer.write (value.ToString (CultureInfo.InvariantCulture));
+		public void encodeFloat (float value) => writer.write (Number (value, value.ToString (CultureInfo.InvariantCulture)));
+		public void encodeDouble (double value) => writer.write (Number (value, value.ToString (CultureInfo.InvariantCulture)));
+
+		// NaN and the infinities are no JSON numbers: they are written only where the settings allow them.
+		string Number (double value, string text) => double.IsFinite (value) || json.getConfiguration ().getAllowSpecialFloatingPointValues ()
+			? text : throw new SerializationException (text + " is no JSON number, and the settings do not allow special floating-point values");
 		public void encodeChar (char value) => writer.writeQuoted (value.ToString ());
 		public void encodeString (string value) => writer.writeQuoted (value);
 		public void encodeNull () => writer.write ("null");

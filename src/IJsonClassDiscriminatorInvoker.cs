@@ -133,8 +133,7 @@ internal class IJsonClassDiscriminatorInvoker : global::Java.Lang.Object, global
 	{
 		global::Kotlinx.Serialization.Json.IJsonClassDiscriminator __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonClassDiscriminator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::Java.Lang.Object? obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-		bool __ret = __this.Equals (obj);
-		return __ret;
+		return __this.Equals (obj);
 	}
 #pragma warning restore 0169
 

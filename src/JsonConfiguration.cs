@@ -36,12 +36,12 @@ public sealed class JsonConfiguration : global::Java.Lang.Object {
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
 	public unsafe JsonConfiguration () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		const string __id = "()V";
 
-		var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+		var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 		SetHandle (__o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 	}

@@ -78,7 +78,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		get {
 			if (id_getJson == IntPtr.Zero)
 				id_getJson = JNIEnv.GetMethodID (class_ref, "getJson", "()Lkotlinx/serialization/json/Json;");
-			return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.Json> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getJson), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.Json> (JNIEnv.CallObjectMethod (Handle, id_getJson), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -107,7 +107,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeJsonElement_Lkotlinx_serialization_json_JsonElement_ = JNIEnv.GetMethodID (class_ref, "encodeJsonElement", "(Lkotlinx/serialization/json/JsonElement;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (element == null ? IntPtr.Zero : ((global::Java.Lang.Object) element).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeJsonElement_Lkotlinx_serialization_json_JsonElement_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeJsonElement_Lkotlinx_serialization_json_JsonElement_, __args);
 	}
 
 	static Delegate? cb_encodeBooleanElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IZ;
@@ -123,7 +123,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeBooleanElement (descriptor, index, value);
+		__this.EncodeBooleanElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -137,7 +137,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeBooleanElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IZ, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeBooleanElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IZ, __args);
 	}
 
 	static Delegate? cb_encodeByteElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IB;
@@ -153,7 +153,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeByteElement (descriptor, index, value);
+		__this.EncodeByteElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -167,7 +167,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeByteElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IB, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeByteElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IB, __args);
 	}
 
 	static Delegate? cb_encodeCharElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IC;
@@ -183,7 +183,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeCharElement (descriptor, index, value);
+		__this.EncodeCharElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -197,7 +197,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeCharElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IC, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeCharElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IC, __args);
 	}
 
 	static Delegate? cb_encodeDoubleElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ID;
@@ -213,7 +213,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeDoubleElement (descriptor, index, value);
+		__this.EncodeDoubleElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -227,7 +227,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeDoubleElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ID, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeDoubleElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ID, __args);
 	}
 
 	static Delegate? cb_encodeFloatElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IF;
@@ -243,7 +243,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeFloatElement (descriptor, index, value);
+		__this.EncodeFloatElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -257,7 +257,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeFloatElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IF, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeFloatElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IF, __args);
 	}
 
 	static Delegate? cb_encodeInlineElement_Lkotlinx_serialization_descriptors_SerialDescriptor_I;
@@ -273,7 +273,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		return JNIEnv.ToLocalJniHandle (((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeInlineElement (descriptor, index));
+		return JNIEnv.ToLocalJniHandle (__this.EncodeInlineElement (descriptor, index));
 	}
 
 #pragma warning restore 0169
@@ -286,7 +286,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
-		return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.IEncoder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_encodeInlineElement_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.IEncoder> (JNIEnv.CallObjectMethod (Handle, id_encodeInlineElement_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_encodeIntElement_Lkotlinx_serialization_descriptors_SerialDescriptor_II;
@@ -302,7 +302,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeIntElement (descriptor, index, value);
+		__this.EncodeIntElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -316,7 +316,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeIntElement_Lkotlinx_serialization_descriptors_SerialDescriptor_II, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeIntElement_Lkotlinx_serialization_descriptors_SerialDescriptor_II, __args);
 	}
 
 	static Delegate? cb_encodeLongElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IJ;
@@ -332,7 +332,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeLongElement (descriptor, index, value);
+		__this.EncodeLongElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -346,7 +346,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeLongElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IJ, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeLongElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IJ, __args);
 	}
 
 	static Delegate? cb_encodeNullableSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_;
@@ -364,7 +364,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
 		global::KotlinX.Serialization.ISerializationStrategy? serializer = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.ISerializationStrategy> (native_serializer, JniHandleOwnership.DoNotTransfer);
 		global::Java.Lang.Object? value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeNullableSerializableElement (descriptor, index, serializer, value);
+		__this.EncodeNullableSerializableElement (descriptor, index, serializer, value);
 	}
 
 #pragma warning restore 0169
@@ -379,7 +379,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
 		__args [3] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeNullableSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeNullableSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_encodeSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_;
@@ -397,7 +397,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
 		global::KotlinX.Serialization.ISerializationStrategy? serializer = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.ISerializationStrategy> (native_serializer, JniHandleOwnership.DoNotTransfer);
 		global::Java.Lang.Object? value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeSerializableElement (descriptor, index, serializer, value);
+		__this.EncodeSerializableElement (descriptor, index, serializer, value);
 	}
 
 #pragma warning restore 0169
@@ -412,7 +412,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
 		__args [3] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeSerializableElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_encodeShortElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IS;
@@ -428,7 +428,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeShortElement (descriptor, index, value);
+		__this.EncodeShortElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -442,7 +442,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeShortElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IS, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeShortElement_Lkotlinx_serialization_descriptors_SerialDescriptor_IS, __args);
 	}
 
 	static Delegate? cb_encodeStringElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILjava_lang_String_;
@@ -459,7 +459,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
 		string? value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EncodeStringElement (descriptor, index, value);
+		__this.EncodeStringElement (descriptor, index, value);
 	}
 
 #pragma warning restore 0169
@@ -474,7 +474,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
 		__args [2] = new JValue (native_value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeStringElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILjava_lang_String_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeStringElement_Lkotlinx_serialization_descriptors_SerialDescriptor_ILjava_lang_String_, __args);
 		JNIEnv.DeleteLocalRef (native_value);
 	}
 
@@ -491,7 +491,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).EndStructure (descriptor);
+		__this.EndStructure (descriptor);
 	}
 
 #pragma warning restore 0169
@@ -503,7 +503,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_endStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_ = JNIEnv.GetMethodID (class_ref, "endStructure", "(Lkotlinx/serialization/descriptors/SerialDescriptor;)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_endStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_endStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args);
 	}
 
 	static Delegate? cb_shouldEncodeElementDefault_Lkotlinx_serialization_descriptors_SerialDescriptor_I;
@@ -519,7 +519,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		return ((global::KotlinX.Serialization.Encoding.ICompositeEncoder) __this).ShouldEncodeElementDefault (descriptor, index);
+		return __this.ShouldEncodeElementDefault (descriptor, index);
 	}
 
 #pragma warning restore 0169
@@ -532,7 +532,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (index);
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_shouldEncodeElementDefault_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
+		return JNIEnv.CallBooleanMethod (Handle, id_shouldEncodeElementDefault_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
 	}
 
 	static Delegate? cb_beginCollection_Lkotlinx_serialization_descriptors_SerialDescriptor_I;
@@ -548,7 +548,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		return JNIEnv.ToLocalJniHandle (((global::KotlinX.Serialization.Encoding.IEncoder) __this).BeginCollection (descriptor, collectionSize));
+		return JNIEnv.ToLocalJniHandle (__this.BeginCollection (descriptor, collectionSize));
 	}
 
 #pragma warning restore 0169
@@ -561,7 +561,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
 		__args [1] = new JValue (collectionSize);
-		return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.ICompositeEncoder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_beginCollection_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.ICompositeEncoder> (JNIEnv.CallObjectMethod (Handle, id_beginCollection_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_beginStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_;
@@ -577,7 +577,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		return JNIEnv.ToLocalJniHandle (((global::KotlinX.Serialization.Encoding.IEncoder) __this).BeginStructure (descriptor));
+		return JNIEnv.ToLocalJniHandle (__this.BeginStructure (descriptor));
 	}
 
 #pragma warning restore 0169
@@ -589,7 +589,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_beginStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_ = JNIEnv.GetMethodID (class_ref, "beginStructure", "(Lkotlinx/serialization/descriptors/SerialDescriptor;)Lkotlinx/serialization/encoding/CompositeEncoder;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
-		return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.ICompositeEncoder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_beginStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.ICompositeEncoder> (JNIEnv.CallObjectMethod (Handle, id_beginStructure_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_encodeBoolean_Z;
@@ -604,7 +604,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeBoolean_Z (nint jnienv, nint native__this, bool value)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeBoolean (value);
+		__this.EncodeBoolean (value);
 	}
 
 #pragma warning restore 0169
@@ -616,7 +616,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeBoolean_Z = JNIEnv.GetMethodID (class_ref, "encodeBoolean", "(Z)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeBoolean_Z, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeBoolean_Z, __args);
 	}
 
 	static Delegate? cb_encodeByte_B;
@@ -631,7 +631,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeByte_B (nint jnienv, nint native__this, sbyte value)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeByte (value);
+		__this.EncodeByte (value);
 	}
 
 #pragma warning restore 0169
@@ -643,7 +643,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeByte_B = JNIEnv.GetMethodID (class_ref, "encodeByte", "(B)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeByte_B, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeByte_B, __args);
 	}
 
 	static Delegate? cb_encodeChar_C;
@@ -658,7 +658,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeChar_C (nint jnienv, nint native__this, char value)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeChar (value);
+		__this.EncodeChar (value);
 	}
 
 #pragma warning restore 0169
@@ -670,7 +670,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeChar_C = JNIEnv.GetMethodID (class_ref, "encodeChar", "(C)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeChar_C, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeChar_C, __args);
 	}
 
 	static Delegate? cb_encodeDouble_D;
@@ -685,7 +685,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeDouble_D (nint jnienv, nint native__this, double value)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeDouble (value);
+		__this.EncodeDouble (value);
 	}
 
 #pragma warning restore 0169
@@ -697,7 +697,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeDouble_D = JNIEnv.GetMethodID (class_ref, "encodeDouble", "(D)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeDouble_D, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeDouble_D, __args);
 	}
 
 	static Delegate? cb_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I;
@@ -713,7 +713,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? enumDescriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_enumDescriptor, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeEnum (enumDescriptor, index);
+		__this.EncodeEnum (enumDescriptor, index);
 	}
 
 #pragma warning restore 0169
@@ -726,7 +726,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (enumDescriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) enumDescriptor).Handle);
 		__args [1] = new JValue (index);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeEnum_Lkotlinx_serialization_descriptors_SerialDescriptor_I, __args);
 	}
 
 	static Delegate? cb_encodeFloat_F;
@@ -741,7 +741,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeFloat_F (nint jnienv, nint native__this, float value)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeFloat (value);
+		__this.EncodeFloat (value);
 	}
 
 #pragma warning restore 0169
@@ -753,7 +753,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeFloat_F = JNIEnv.GetMethodID (class_ref, "encodeFloat", "(F)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeFloat_F, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeFloat_F, __args);
 	}
 
 	static Delegate? cb_encodeInline_Lkotlinx_serialization_descriptors_SerialDescriptor_;
@@ -769,7 +769,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.Descriptors.ISerialDescriptor? descriptor = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Descriptors.ISerialDescriptor> (native_descriptor, JniHandleOwnership.DoNotTransfer);
-		return JNIEnv.ToLocalJniHandle (((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeInline (descriptor));
+		return JNIEnv.ToLocalJniHandle (__this.EncodeInline (descriptor));
 	}
 
 #pragma warning restore 0169
@@ -781,7 +781,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeInline_Lkotlinx_serialization_descriptors_SerialDescriptor_ = JNIEnv.GetMethodID (class_ref, "encodeInline", "(Lkotlinx/serialization/descriptors/SerialDescriptor;)Lkotlinx/serialization/encoding/Encoder;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (descriptor == null ? IntPtr.Zero : ((global::Java.Lang.Object) descriptor).Handle);
-		return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.IEncoder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_encodeInline_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.Encoding.IEncoder> (JNIEnv.CallObjectMethod (Handle, id_encodeInline_Lkotlinx_serialization_descriptors_SerialDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_encodeInt_I;
@@ -796,7 +796,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeInt_I (nint jnienv, nint native__this, int value)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeInt (value);
+		__this.EncodeInt (value);
 	}
 
 #pragma warning restore 0169
@@ -808,7 +808,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeInt_I = JNIEnv.GetMethodID (class_ref, "encodeInt", "(I)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeInt_I, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeInt_I, __args);
 	}
 
 	static Delegate? cb_encodeLong_J;
@@ -823,7 +823,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeLong_J (nint jnienv, nint native__this, long value)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeLong (value);
+		__this.EncodeLong (value);
 	}
 
 #pragma warning restore 0169
@@ -835,7 +835,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeLong_J = JNIEnv.GetMethodID (class_ref, "encodeLong", "(J)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeLong_J, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeLong_J, __args);
 	}
 
 	static Delegate? cb_encodeNotNullMark;
@@ -850,7 +850,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeNotNullMark (nint jnienv, nint native__this)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeNotNullMark ();
+		__this.EncodeNotNullMark ();
 	}
 
 #pragma warning restore 0169
@@ -860,7 +860,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		if (id_encodeNotNullMark == IntPtr.Zero)
 			id_encodeNotNullMark = JNIEnv.GetMethodID (class_ref, "encodeNotNullMark", "()V");
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeNotNullMark);
+		JNIEnv.CallVoidMethod (Handle, id_encodeNotNullMark);
 	}
 
 	static Delegate? cb_encodeNull;
@@ -875,7 +875,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeNull (nint jnienv, nint native__this)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeNull ();
+		__this.EncodeNull ();
 	}
 
 #pragma warning restore 0169
@@ -885,7 +885,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		if (id_encodeNull == IntPtr.Zero)
 			id_encodeNull = JNIEnv.GetMethodID (class_ref, "encodeNull", "()V");
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeNull);
+		JNIEnv.CallVoidMethod (Handle, id_encodeNull);
 	}
 
 	static Delegate? cb_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_;
@@ -902,7 +902,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.ISerializationStrategy? serializer = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.ISerializationStrategy> (native_serializer, JniHandleOwnership.DoNotTransfer);
 		global::Java.Lang.Object? value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeNullableSerializableValue (serializer, value);
+		__this.EncodeNullableSerializableValue (serializer, value);
 	}
 
 #pragma warning restore 0169
@@ -915,7 +915,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
 		__args [1] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeNullableSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_encodeSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_;
@@ -932,7 +932,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::KotlinX.Serialization.ISerializationStrategy? serializer = global::Java.Lang.Object.GetObject<global::KotlinX.Serialization.ISerializationStrategy> (native_serializer, JniHandleOwnership.DoNotTransfer);
 		global::Java.Lang.Object? value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_value, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeSerializableValue (serializer, value);
+		__this.EncodeSerializableValue (serializer, value);
 	}
 
 #pragma warning restore 0169
@@ -945,7 +945,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (serializer == null ? IntPtr.Zero : ((global::Java.Lang.Object) serializer).Handle);
 		__args [1] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeSerializableValue_Lkotlinx_serialization_SerializationStrategy_Ljava_lang_Object_, __args);
 	}
 
 	static Delegate? cb_encodeShort_S;
@@ -960,7 +960,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	static void n_EncodeShort_S (nint jnienv, nint native__this, short value)
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeShort (value);
+		__this.EncodeShort (value);
 	}
 
 #pragma warning restore 0169
@@ -972,7 +972,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 			id_encodeShort_S = JNIEnv.GetMethodID (class_ref, "encodeShort", "(S)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeShort_S, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeShort_S, __args);
 	}
 
 	static Delegate? cb_encodeString_Ljava_lang_String_;
@@ -988,7 +988,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 	{
 		global::Kotlinx.Serialization.Json.IJsonEncoder __this = global::Java.Lang.Object.GetObject<global::Kotlinx.Serialization.Json.IJsonEncoder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string? value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
-		((global::KotlinX.Serialization.Encoding.IEncoder) __this).EncodeString (value);
+		__this.EncodeString (value);
 	}
 
 #pragma warning restore 0169
@@ -1001,7 +1001,7 @@ internal class IJsonEncoderInvoker : global::Java.Lang.Object, global::Kotlinx.S
 		IntPtr native_value = JNIEnv.NewString (value);
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (native_value);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_encodeString_Ljava_lang_String_, __args);
+		JNIEnv.CallVoidMethod (Handle, id_encodeString_Ljava_lang_String_, __args);
 		JNIEnv.DeleteLocalRef (native_value);
 	}
 

@@ -77,7 +77,7 @@ internal class IInternalJsonWriterInvoker : global::Java.Lang.Object, global::Ko
 	{
 		if (id_release == IntPtr.Zero)
 			id_release = JNIEnv.GetMethodID (class_ref, "release", "()V");
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_release);
+		JNIEnv.CallVoidMethod (Handle, id_release);
 	}
 
 	static Delegate? cb_write_Ljava_lang_String_;
@@ -106,7 +106,7 @@ internal class IInternalJsonWriterInvoker : global::Java.Lang.Object, global::Ko
 		try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_write_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_write_Ljava_lang_String_, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
@@ -135,7 +135,7 @@ internal class IInternalJsonWriterInvoker : global::Java.Lang.Object, global::Ko
 			id_writeChar_C = JNIEnv.GetMethodID (class_ref, "writeChar", "(C)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (p0);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_writeChar_C, __args);
+		JNIEnv.CallVoidMethod (Handle, id_writeChar_C, __args);
 	}
 
 	static Delegate? cb_writeLong_J;
@@ -161,7 +161,7 @@ internal class IInternalJsonWriterInvoker : global::Java.Lang.Object, global::Ko
 			id_writeLong_J = JNIEnv.GetMethodID (class_ref, "writeLong", "(J)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (p0);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_writeLong_J, __args);
+		JNIEnv.CallVoidMethod (Handle, id_writeLong_J, __args);
 	}
 
 	static Delegate? cb_writeQuoted_Ljava_lang_String_;
@@ -190,7 +190,7 @@ internal class IInternalJsonWriterInvoker : global::Java.Lang.Object, global::Ko
 		try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_writeQuoted_Ljava_lang_String_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_writeQuoted_Ljava_lang_String_, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
